@@ -17,9 +17,7 @@ namespace GeneXus.Security.Backend{
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ICursor[] cursors = new GeneXus.Data.NTier.ICursor[0] ;
-
-			return cursors;
+			return new GeneXus.Data.NTier.ICursor[0] ;
 		}
 
 		private void cursorDefinitions()
@@ -55,9 +53,7 @@ namespace GeneXus.Security.Backend{
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ICursor[] cursors = new GeneXus.Data.NTier.ICursor[0] ;
-
-			return cursors;
+			return new GeneXus.Data.NTier.ICursor[0] ;
 		}
 
 		private void cursorDefinitions()
